@@ -11,10 +11,10 @@ public class Program
         player.AddComponent<score>();
         var collider = player.AddComponent<Collider>();
         var bonus = new GameObject("Bonus").AddComponent<collisionenter>();
-        for (int x = 0; x < 10; x++)
+        for (int x = 0; x < 14; x++)
         {
             player.transform.position = new Vector3(x, 0, 0);
-            if (x == 3)
+            if (x == 3 || x == 9)
             {
                 bonus.gameObject.SendMessage("OnTriggerEnter", collider);
             }

@@ -5,6 +5,7 @@ public class score : MonoBehaviour
 	float distanceTravelled;
     public static bool doublescore = false;
     float scorecount;
+    bool waiting;
     Vector3 lastPosition;
     // Use this for initialization
     void Start()
@@ -23,9 +24,11 @@ public class score : MonoBehaviour
         {   
 		// This frame's movement counts ten times, e.g. 0.5 units adds 5.
 		distanceTravelled += Vector3.Distance(transform.position, lastPosition) * 10;
-            // One coroutine starts each bonus frame; the earliest finishes four seconds later and
-            // clears the flag.
-            StartCoroutine(WaitFortime());
+            if (!waiting)
+            {
+                waiting = true;
+                StartCoroutine(WaitFortime());
+            }
         }
         else
         {
@@ -44,7 +47,7 @@ public class score : MonoBehaviour
     {
         yield return new WaitForSeconds(4);
         doublescore = false;
-
+        waiting = false;
     }
 
 

@@ -17,7 +17,7 @@ public class JobTests
     {
         Assert.Equal("Banner loaded,Native express ad loaded,Interstitial loaded,Unity Ads started: YOUR_UNITY_ADS_GAME_ID,"
             + "Interstitial loaded,0,1,Working,Native express ad shown,Banner shown,Adds Working,Interstitial shown,Interstitial loaded,"
-            + "2,adsfadsf,12,22,32,42,52,53,54,Interstitial shown,Interstitial loaded,", Run(Program.Main));
+            + "2,adsfadsf,12,22,32,42,52,53,adsfadsf,63,73,83,93,103,Interstitial shown,Interstitial loaded,", Run(Program.Main));
     }
 
     [Fact]
